@@ -1,0 +1,716 @@
+namespace DorleNor
+{
+    using System;
+    using System.Data.Objects;
+    using System.Data.Objects.DataClasses;
+    using System.Data.EntityClient;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using System.Runtime.Serialization;
+
+    #region Entities
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="JALRIRIXModel", Name="JP_VazbaCis_PredmetPrace")]
+    [Serializable()]
+    [DataContract(IsReference=true)]
+    public class JP_VazbaCis_PredmetPrace : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new JP_VazbaCis_PredmetPrace object.
+        /// </summary>
+        /// <param name="id_JP_VazbaCis_PredmetPrace">Initial value of the id_JP_VazbaCis_PredmetPrace property.</param>
+        /// <param name="id_JP_Verze">Initial value of the id_JP_Verze property.</param>
+        /// <param name="id_Cis_PredmetPrace">Initial value of the id_Cis_PredmetPrace property.</param>
+        /// <param name="verze_radku">Initial value of the verze_radku property.</param>
+        public static JP_VazbaCis_PredmetPrace CreateJP_VazbaCis_PredmetPrace(global::System.Int32 id_JP_VazbaCis_PredmetPrace, global::System.Int32 id_JP_Verze, global::System.Int32 id_Cis_PredmetPrace, global::System.Byte[] verze_radku)
+        {
+            JP_VazbaCis_PredmetPrace jP_VazbaCis_PredmetPrace = new JP_VazbaCis_PredmetPrace();
+            jP_VazbaCis_PredmetPrace.id_JP_VazbaCis_PredmetPrace = id_JP_VazbaCis_PredmetPrace;
+            jP_VazbaCis_PredmetPrace.id_JP_Verze = id_JP_Verze;
+            jP_VazbaCis_PredmetPrace.id_Cis_PredmetPrace = id_Cis_PredmetPrace;
+            jP_VazbaCis_PredmetPrace.verze_radku = verze_radku;
+            return jP_VazbaCis_PredmetPrace;
+        }
+
+        #endregion
+
+        #region Simple Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 id_JP_VazbaCis_PredmetPrace
+        {
+            get
+            {
+                return _id_JP_VazbaCis_PredmetPrace;
+            }
+            set
+            {
+                if (_id_JP_VazbaCis_PredmetPrace != value)
+                {
+                    ReportPropertyChanging("id_JP_VazbaCis_PredmetPrace");
+                    _id_JP_VazbaCis_PredmetPrace = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("id_JP_VazbaCis_PredmetPrace");
+                }
+            }
+        }
+        private global::System.Int32 _id_JP_VazbaCis_PredmetPrace;
+        private global::System.Int32 _id_JP_Verze;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 id_JP_Verze
+        {
+            get
+            {
+                return _id_JP_Verze;
+            }
+            set
+            {
+                ReportPropertyChanging("id_JP_Verze");
+                _id_JP_Verze = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("id_JP_Verze");
+            }
+        }
+    
+        private global::System.Int32 _id_Cis_PredmetPrace;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 id_Cis_PredmetPrace
+        {
+            get
+            {
+                return _id_Cis_PredmetPrace;
+            }
+            set
+            {
+                ReportPropertyChanging("id_Cis_PredmetPrace");
+                _id_Cis_PredmetPrace = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("id_Cis_PredmetPrace");
+            }
+        }
+    
+        private Nullable<global::System.Int32> _id_Cis_PredmetPraceUroven;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> id_Cis_PredmetPraceUroven
+        {
+            get
+            {
+                return _id_Cis_PredmetPraceUroven;
+            }
+            set
+            {
+                ReportPropertyChanging("id_Cis_PredmetPraceUroven");
+                _id_Cis_PredmetPraceUroven = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("id_Cis_PredmetPraceUroven");
+            }
+        }
+    
+        private global::System.Byte[] _verze_radku;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Byte[] verze_radku
+        {
+            get
+            {
+                return StructuralObject.GetValidValue(_verze_radku);
+            }
+            set
+            {
+                ReportPropertyChanging("verze_radku");
+                _verze_radku = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("verze_radku");
+            }
+        }
+        private Nullable<global::System.Int32> _autor_v;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> autor_v
+        {
+            get
+            {
+                return _autor_v;
+            }
+            set
+            {
+                ReportPropertyChanging("autor_v");
+                _autor_v = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("autor_v");
+            }
+        }
+    
+        private Nullable<global::System.DateTime> _datum_v;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.DateTime> datum_v
+        {
+            get
+            {
+                return _datum_v;
+            }
+            set
+            {
+                ReportPropertyChanging("datum_v");
+                _datum_v = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("datum_v");
+            }
+        }
+    
+        private Nullable<global::System.Int32> _autor_z;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> autor_z
+        {
+            get
+            {
+                return _autor_z;
+            }
+            set
+            {
+                ReportPropertyChanging("autor_z");
+                _autor_z = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("autor_z");
+            }
+        }
+    
+        private Nullable<global::System.DateTime> _datum_z;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.DateTime> datum_z
+        {
+            get
+            {
+                return _datum_z;
+            }
+            set
+            {
+                ReportPropertyChanging("datum_z");
+                _datum_z = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("datum_z");
+            }
+        }
+
+        #endregion
+
+        #region Navigation Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("JALRIRIXModel", "FK_JP_VazbaCis_PredmetPrace_Cis_PredmetPrace", "Cis_PredmetPrace")]
+        public Cis_PredmetPrace Cis_PredmetPrace
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_PredmetPrace>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_PredmetPrace", "Cis_PredmetPrace").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_PredmetPrace>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_PredmetPrace", "Cis_PredmetPrace").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Cis_PredmetPrace> Cis_PredmetPraceReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_PredmetPrace>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_PredmetPrace", "Cis_PredmetPrace");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Cis_PredmetPrace>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_PredmetPrace", "Cis_PredmetPrace", value);
+                }
+            }
+        }
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("JALRIRIXModel", "FK_JP_VazbaCis_PredmetPrace_Cis_PredmetPraceUroven", "Cis_PredmetPraceUroven")]
+        public Cis_PredmetPraceUroven Cis_PredmetPraceUroven
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_PredmetPraceUroven>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_PredmetPraceUroven", "Cis_PredmetPraceUroven").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_PredmetPraceUroven>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_PredmetPraceUroven", "Cis_PredmetPraceUroven").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Cis_PredmetPraceUroven> Cis_PredmetPraceUrovenReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_PredmetPraceUroven>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_PredmetPraceUroven", "Cis_PredmetPraceUroven");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Cis_PredmetPraceUroven>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_PredmetPraceUroven", "Cis_PredmetPraceUroven", value);
+                }
+            }
+        }
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("JALRIRIXModel", "FK_JP_VazbaCis_PredmetPrace_Cis_User_v", "Cis_User")]
+        public Cis_User Cis_User
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_User>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_User_v", "Cis_User").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_User>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_User_v", "Cis_User").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Cis_User> Cis_UserReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_User>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_User_v", "Cis_User");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Cis_User>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_User_v", "Cis_User", value);
+                }
+            }
+        }
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("JALRIRIXModel", "FK_JP_VazbaCis_PredmetPrace_Cis_User_z", "Cis_User")]
+        public Cis_User Cis_User1
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_User>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_User_z", "Cis_User").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_User>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_User_z", "Cis_User").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Cis_User> Cis_User1Reference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_User>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_User_z", "Cis_User");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Cis_User>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_Cis_User_z", "Cis_User", value);
+                }
+            }
+        }
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("JALRIRIXModel", "FK_JP_VazbaCis_PredmetPrace_JP_Verze", "JP_Verze")]
+        public JP_Verze JP_Verze
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JP_Verze>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_JP_Verze", "JP_Verze").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JP_Verze>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_JP_Verze", "JP_Verze").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<JP_Verze> JP_VerzeReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JP_Verze>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_JP_Verze", "JP_Verze");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<JP_Verze>("JALRIRIXModel.FK_JP_VazbaCis_PredmetPrace_JP_Verze", "JP_Verze", value);
+                }
+            }
+        }
+
+        #endregion
+
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="JALRIRIXModel", Name="JP_VazbaCis_PrurezovaZn")]
+    [Serializable()]
+    [DataContract(IsReference=true)]
+    public class JP_VazbaCis_PrurezovaZn : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new JP_VazbaCis_PrurezovaZn object.
+        /// </summary>
+        /// <param name="id_JP_VazbaCis_PrurezovaZn">Initial value of the id_JP_VazbaCis_PrurezovaZn property.</param>
+        /// <param name="id_JP_Verze">Initial value of the id_JP_Verze property.</param>
+        /// <param name="id_Cis_PrurezovaZn">Initial value of the id_Cis_PrurezovaZn property.</param>
+        /// <param name="verze_radku">Initial value of the verze_radku property.</param>
+        public static JP_VazbaCis_PrurezovaZn CreateJP_VazbaCis_PrurezovaZn(global::System.Int32 id_JP_VazbaCis_PrurezovaZn, global::System.Int32 id_JP_Verze, global::System.Int32 id_Cis_PrurezovaZn, global::System.Byte[] verze_radku)
+        {
+            JP_VazbaCis_PrurezovaZn jP_VazbaCis_PrurezovaZn = new JP_VazbaCis_PrurezovaZn();
+            jP_VazbaCis_PrurezovaZn.id_JP_VazbaCis_PrurezovaZn = id_JP_VazbaCis_PrurezovaZn;
+            jP_VazbaCis_PrurezovaZn.id_JP_Verze = id_JP_Verze;
+            jP_VazbaCis_PrurezovaZn.id_Cis_PrurezovaZn = id_Cis_PrurezovaZn;
+            jP_VazbaCis_PrurezovaZn.verze_radku = verze_radku;
+            return jP_VazbaCis_PrurezovaZn;
+        }
+
+        #endregion
+
+        #region Simple Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 id_JP_VazbaCis_PrurezovaZn
+        {
+            get
+            {
+                return _id_JP_VazbaCis_PrurezovaZn;
+            }
+            set
+            {
+                if (_id_JP_VazbaCis_PrurezovaZn != value)
+                {
+                    ReportPropertyChanging("id_JP_VazbaCis_PrurezovaZn");
+                    _id_JP_VazbaCis_PrurezovaZn = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("id_JP_VazbaCis_PrurezovaZn");
+                }
+            }
+        }
+        private global::System.Int32 _id_JP_VazbaCis_PrurezovaZn;
+        private global::System.Int32 _id_JP_Verze;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 id_JP_Verze
+        {
+            get
+            {
+                return _id_JP_Verze;
+            }
+            set
+            {
+                ReportPropertyChanging("id_JP_Verze");
+                _id_JP_Verze = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("id_JP_Verze");
+            }
+        }
+    
+        private global::System.Int32 _id_Cis_PrurezovaZn;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 id_Cis_PrurezovaZn
+        {
+            get
+            {
+                return _id_Cis_PrurezovaZn;
+            }
+            set
+            {
+                ReportPropertyChanging("id_Cis_PrurezovaZn");
+                _id_Cis_PrurezovaZn = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("id_Cis_PrurezovaZn");
+            }
+        }
+    
+        private global::System.Byte[] _verze_radku;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Byte[] verze_radku
+        {
+            get
+            {
+                return StructuralObject.GetValidValue(_verze_radku);
+            }
+            set
+            {
+                ReportPropertyChanging("verze_radku");
+                _verze_radku = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("verze_radku");
+            }
+        }
+        private Nullable<global::System.Int32> _autor_v;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> autor_v
+        {
+            get
+            {
+                return _autor_v;
+            }
+            set
+            {
+                ReportPropertyChanging("autor_v");
+                _autor_v = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("autor_v");
+            }
+        }
+    
+        private Nullable<global::System.DateTime> _datum_v;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.DateTime> datum_v
+        {
+            get
+            {
+                return _datum_v;
+            }
+            set
+            {
+                ReportPropertyChanging("datum_v");
+                _datum_v = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("datum_v");
+            }
+        }
+    
+        private Nullable<global::System.Int32> _autor_z;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> autor_z
+        {
+            get
+            {
+                return _autor_z;
+            }
+            set
+            {
+                ReportPropertyChanging("autor_z");
+                _autor_z = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("autor_z");
+            }
+        }
+    
+        private Nullable<global::System.DateTime> _datum_z;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.DateTime> datum_z
+        {
+            get
+            {
+                return _datum_z;
+            }
+            set
+            {
+                ReportPropertyChanging("datum_z");
+                _datum_z = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("datum_z");
+            }
+        }
+
+        #endregion
+
+        #region Navigation Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("JALRIRIXModel", "FK_JP_VazbaCis_PrurezovaZn_Cis_PrurezovaZn", "Cis_PrurezovaZn")]
+        public Cis_PrurezovaZn Cis_PrurezovaZn
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_PrurezovaZn>("JALRIRIXModel.FK_JP_VazbaCis_PrurezovaZn_Cis_PrurezovaZn", "Cis_PrurezovaZn").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_PrurezovaZn>("JALRIRIXModel.FK_JP_VazbaCis_PrurezovaZn_Cis_PrurezovaZn", "Cis_PrurezovaZn").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Cis_PrurezovaZn> Cis_PrurezovaZnReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Cis_PrurezovaZn>("JALRIRIXModel.FK_JP_VazbaCis_PrurezovaZn_Cis_PrurezovaZn", "Cis_PrurezovaZn");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Cis_PrurezovaZn>("JALRIRIXModel.FK_JP_VazbaCis_PrurezovaZn_Cis_PrurezovaZn", "Cis_PrurezovaZn", value);
+                }
+            }
+        }
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("JALRIRIXModel", "FK_JP_VazbaCis_PrurezovaZn_JP_Verze", "JP_Verze")]
+        public JP_Verze JP_Verze
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JP_Verze>("JALRIRIXModel.FK_JP_VazbaCis_PrurezovaZn_JP_Verze", "JP_Verze").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JP_Verze>("JALRIRIXModel.FK_JP_VazbaCis_PrurezovaZn_JP_Verze", "JP_Verze").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<JP_Verze> JP_VerzeReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<JP_Verze>("JALRIRIXModel.FK_JP_VazbaCis_PrurezovaZn_JP_Verze", "JP_Verze");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<JP_Verze>("JALRIRIXModel.FK_JP_VazbaCis_PrurezovaZn_JP_Verze", "JP_Verze", value);
+                }
+            }
+        }
+
+        #endregion
+
+    }
+
+    #endregion
+
+}

@@ -1,0 +1,167 @@
+using System;
+using System.Data.EntityClient;
+using System.Data.Objects;
+using System.Data.Objects.DataClasses;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace DorleNor
+{
+    #region Entities
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="JALRIRIXModel", Name="Vip_CisSkupinyOboru")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class Vip_CisSkupinyOboru : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new Vip_CisSkupinyOboru object.
+        /// </summary>
+        /// <param name="id_Vip_CisSkupinyOboru">Initial value of the id_Vip_CisSkupinyOboru property.</param>
+        /// <param name="verze_radku">Initial value of the verze_radku property.</param>
+        public static Vip_CisSkupinyOboru CreateVip_CisSkupinyOboru(global::System.Int32 id_Vip_CisSkupinyOboru, global::System.Byte[] verze_radku)
+        {
+            Vip_CisSkupinyOboru vip_CisSkupinyOboru = new Vip_CisSkupinyOboru();
+            vip_CisSkupinyOboru.id_Vip_CisSkupinyOboru = id_Vip_CisSkupinyOboru;
+            vip_CisSkupinyOboru.verze_radku = verze_radku;
+            return vip_CisSkupinyOboru;
+        }
+        #endregion
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 id_Vip_CisSkupinyOboru
+        {
+            get
+            {
+                return _id_Vip_CisSkupinyOboru;
+            }
+            set
+            {
+                if (_id_Vip_CisSkupinyOboru != value)
+                {
+                    Onid_Vip_CisSkupinyOboruChanging(value);
+                    ReportPropertyChanging("id_Vip_CisSkupinyOboru");
+                    _id_Vip_CisSkupinyOboru = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("id_Vip_CisSkupinyOboru");
+                    Onid_Vip_CisSkupinyOboruChanged();
+                }
+            }
+        }
+        private global::System.Int32 _id_Vip_CisSkupinyOboru;
+        partial void Onid_Vip_CisSkupinyOboruChanging(global::System.Int32 value);
+        partial void Onid_Vip_CisSkupinyOboruChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String kod
+        {
+            get
+            {
+                return _kod;
+            }
+            set
+            {
+                OnkodChanging(value);
+                ReportPropertyChanging("kod");
+                _kod = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("kod");
+                OnkodChanged();
+            }
+        }
+        private global::System.String _kod;
+        partial void OnkodChanging(global::System.String value);
+        partial void OnkodChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String nazev
+        {
+            get
+            {
+                return _nazev;
+            }
+            set
+            {
+                OnnazevChanging(value);
+                ReportPropertyChanging("nazev");
+                _nazev = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("nazev");
+                OnnazevChanged();
+            }
+        }
+        private global::System.String _nazev;
+        partial void OnnazevChanging(global::System.String value);
+        partial void OnnazevChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Byte[] verze_radku
+        {
+            get
+            {
+                return StructuralObject.GetValidValue(_verze_radku);
+            }
+            set
+            {
+                Onverze_radkuChanging(value);
+                ReportPropertyChanging("verze_radku");
+                _verze_radku = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("verze_radku");
+                Onverze_radkuChanged();
+            }
+        }
+        private global::System.Byte[] _verze_radku;
+        partial void Onverze_radkuChanging(global::System.Byte[] value);
+        partial void Onverze_radkuChanged();
+        #endregion
+
+        #region Navigation Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("JALRIRIXModel", "FK_Vip_CisObory_Vip_CisSkupinyOboru", "Vip_CisObory")]
+        public EntityCollection<Vip_CisObory> Vip_CisObory
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Vip_CisObory>("JALRIRIXModel.FK_Vip_CisObory_Vip_CisSkupinyOboru", "Vip_CisObory");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Vip_CisObory>("JALRIRIXModel.FK_Vip_CisObory_Vip_CisSkupinyOboru", "Vip_CisObory", value);
+                }
+            }
+        }
+        #endregion
+
+    }
+
+    #endregion
+
+    
+}
