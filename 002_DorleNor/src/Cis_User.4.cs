@@ -10,9 +10,6 @@ namespace DorleNor
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [Serializable()]
-    [DataContract(IsReference=true)]
-    [EdmEntityTypeAttribute(NamespaceName="JALRIRIXModel", Name="Cis_User")]
     public partial class Cis_User : EntityObject
     {
         [XmlIgnore]

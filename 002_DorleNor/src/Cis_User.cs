@@ -11,9 +11,6 @@ namespace DorleNor
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="JALRIRIXModel", Name="Cis_User")]
-    [Serializable()]
-    [DataContractAttribute(IsReference=true)]
     public partial class Cis_User : EntityObject
     {
         #region Factory Method

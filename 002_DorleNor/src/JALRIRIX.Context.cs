@@ -3248,6 +3248,34 @@ namespace DorleNor
             }
         }
 
+        private ObjectSet<Pelrorix_OblastKompetence> _Pelrorix_OblastKompetence;
+
+        public ObjectSet<Pelrorix_OblastKompetence> Pelrorix_OblastKompetence
+        {
+            get
+            {
+                if ((_Pelrorix_OblastKompetence == null))
+                {
+                    _Pelrorix_OblastKompetence = base.CreateObjectSet<Pelrorix_OblastKompetence>("Pelrorix_OblastKompetence");
+                }
+                return _Pelrorix_OblastKompetence;
+            }
+        }
+
+        private ObjectSet<Pelrorix_OblastKompetenceVazbaKV> _Pelrorix_OblastKompetenceVazbaKV;
+
+        public ObjectSet<Pelrorix_OblastKompetenceVazbaKV> Pelrorix_OblastKompetenceVazbaKV
+        {
+            get
+            {
+                if ((_Pelrorix_OblastKompetenceVazbaKV == null))
+                {
+                    _Pelrorix_OblastKompetenceVazbaKV = base.CreateObjectSet<Pelrorix_OblastKompetenceVazbaKV>("Pelrorix_OblastKompetenceVazbaKV");
+                }
+                return _Pelrorix_OblastKompetenceVazbaKV;
+            }
+        }
+
         private ObjectSet<Pelrorix_KvalifikaceVerzeOdbornaZpusobilost> _Pelrorix_KvalifikaceVerzeOdbornaZpusobilost;
 
         public ObjectSet<Pelrorix_KvalifikaceVerzeOdbornaZpusobilost> Pelrorix_KvalifikaceVerzeOdbornaZpusobilost

@@ -5,7 +5,7 @@ namespace DorleNor
     using System.Data.Objects.DataClasses;
     using System.Xml.Serialization;
 
-    public partial class JALRIRIXEntities : ObjectContext
+    public partial class jalririxEntities : ObjectContext
     {
     }
 }
