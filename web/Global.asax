@@ -1,0 +1,1 @@
+<%@ Application Inherits="DorleNor.Global" Language="C#" %>
