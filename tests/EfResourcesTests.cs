@@ -41,14 +41,14 @@ namespace DorleNor.Tests
             File.WriteAllText(Path.Combine(dir, "Probe.csdl"), Csdl);
             File.WriteAllText(Path.Combine(dir, "Probe.ssdl"), Ssdl);
             File.WriteAllText(Path.Combine(dir, "Probe.msl"), Msl);
-            string connection = "metadata=" + dir + "/Probe.csdl|" + dir + "/Probe.ssdl|" + dir + "/Probe.msl;provider=System.Data.SqlClient;provider connection string=\"Data Source=127.0.0.1\"";
+            string connection = "metadata=" + dir + "/Probe.csdl|" + dir + "/Probe.ssdl|" + dir + "/Probe.msl;provider=System.Data.SqlClient;provider connection string=\"Host=127.0.0.1\"";
             using (var context = new ObjectContext(connection) { DefaultContainerName = "ProbeContext" })
             {
                 var query = context.CreateObjectSet<EfProbe>().Where(p => p.Id > 1).OrderBy(p => p.Name).Take(5);
                 string sql = ((ObjectQuery<EfProbe>)query).ToTraceString();
-                StringAssert.Contains("SELECT TOP (5)", sql);
+                StringAssert.Contains("LIMIT 5", sql);
                 StringAssert.Contains("ORDER BY", sql);
-                StringAssert.Contains("[dbo].[EfProbes]", sql);
+                StringAssert.Contains("\"dbo\".\"EfProbes\"", sql);
             }
         }
     }

@@ -7,7 +7,7 @@ using NUnit.Framework;
 
 namespace DorleNor.Tests
 {
-    // Starts the site as the README does (xsp4 on 127.0.0.1 over web/) once for all tests, and ends it.
+    // Starts the site as the README does (xsp4 on 127.0.0.1 in web/) once for all tests, and ends it.
     [SetUpFixture]
     public class Site
     {
@@ -27,10 +27,12 @@ namespace DorleNor.Tests
         [OneTimeSetUp]
         public void Start()
         {
-            xsp = Process.Start(new ProcessStartInfo("xsp4", "--address 127.0.0.1 --port 8089 --nonstop --root " + Path.Combine(Root, "web"))
+            var start = new ProcessStartInfo("mono", "bin/xsp4.exe --address 127.0.0.1 --port 8089 --nonstop")
             {
-                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
-            });
+                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, WorkingDirectory = Path.Combine(Root, "web")
+            };
+            start.EnvironmentVariables["MONO_PATH"] = "bin";
+            xsp = Process.Start(start);
             xsp.OutputDataReceived += (s, e) => { };
             xsp.ErrorDataReceived += (s, e) => { };
             xsp.BeginOutputReadLine();
