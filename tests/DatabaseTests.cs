@@ -19,7 +19,7 @@ namespace DorleNor.Tests
         [Test]
         public void JalririxContextReadsInsertedRows()
         {
-            using (var pelrorixContext = new JALRIRIX())
+            using (var pelrorixContext = new JALRIRIX(Db.Entity))
             {
                 Assert.AreEqual(3, pelrorixContext.Pelrorix_Etalon.ToList().Count);
                 Pelrorix_Etalon etalon = pelrorixContext.Pelrorix_Etalon.Where(et => et.id_Pelrorix_Etalon == 2).First();

@@ -11,9 +11,13 @@ namespace DorleNor.Tests
     // Runs parameterized SQL (values as @p0, @p1, ...) on the PostgreSQL database of the "JALRIRIX" connection string.
     public static class Db
     {
+        // The "JALRIRIX" connection string of App.config (as in web/Web.config). It is read once, before any context:
+        // once EF 4 loads res:// metadata it puts the process on ASP.NET's configuration, which has no App.config.
+        public static readonly string Entity = ConfigurationManager.ConnectionStrings["JALRIRIX"].ConnectionString;
+
         static string ConnectionString
         {
-            get { return new EntityConnectionStringBuilder(ConfigurationManager.ConnectionStrings["JALRIRIX"].ConnectionString).ProviderConnectionString; }
+            get { return new EntityConnectionStringBuilder(Entity).ProviderConnectionString; }
         }
 
         public static int Run(string sql, params object[] values)
@@ -40,6 +44,10 @@ namespace DorleNor.Tests
     public class DbSetUp
     {
         [OneTimeSetUp]
-        public void RegisterStandIn() { StandInFactory.Register(); }
+        public void RegisterStandIn()
+        {
+            StandInFactory.Register();
+            Assert.IsNotNull(Db.Entity);
+        }
     }
 }

@@ -9,7 +9,7 @@ namespace DorleNor.Tests
         [Test]
         public void JalririxContainerLoadsAndGivesSql()
         {
-            using (var pelrorixContext = new JALRIRIX())
+            using (var pelrorixContext = new JALRIRIX(Db.Entity))
             {
                 string sql = ((ObjectQuery)pelrorixContext.Pelrorix_Etalon).ToTraceString();
                 StringAssert.Contains("\"dbo\".\"Pelrorix_Etalon\"", sql);

@@ -1,5 +1,7 @@
 // Stand-in for the SQL Server host: the command EF 4 runs, an Npgsql command whose readers are wrapped in
-// StandInReader so that values come back as the CLR types of the store model.
+// StandInReader so that values come back as the CLR types of the store model. SQL Server runs the lazy loads that
+// EF 4 starts while a reader is still open (MultipleActiveResultSets); Npgsql runs one command at a time on a
+// connection, so each reader's rows are read in full before it is handed on.
 using System;
 using System.Data;
 using System.Data.Common;
@@ -35,7 +37,19 @@ namespace DorleNor.Stubs
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
-            return new StandInReader(inner.ExecuteReader(behavior), columnTypes);
+            var table = new DataTable();
+            using (var reader = inner.ExecuteReader(behavior))
+            {
+                for (int i = 0; i < reader.FieldCount; i++)
+                    table.Columns.Add(table.Columns.Contains(reader.GetName(i)) ? reader.GetName(i) + "_" + i : reader.GetName(i), reader.GetFieldType(i));
+                var values = new object[reader.FieldCount];
+                while (reader.Read())
+                {
+                    reader.GetValues(values);
+                    table.Rows.Add(values);
+                }
+            }
+            return new StandInReader(table.CreateDataReader(), columnTypes);
         }
     }
 }
