@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
 using System.Xml.Linq;
 using NUnit.Framework;
 
@@ -167,10 +166,11 @@ namespace DorleNor.Tests
         }
 
         [Test]
-        public void UnknownJobVersionFaults()
+        public void UnknownJobVersionGivesNoDetail()
         {
-            var fault = Assert.Throws<WebException>(() => Detail(999));
-            Assert.AreEqual(HttpStatusCode.InternalServerError, ((HttpWebResponse)fault.Response).StatusCode);
+            XElement detail = Detail(999);
+            Assert.AreEqual("true", (string)detail.Attribute(XNamespace.Get("http://www.w3.org/2001/XMLSchema-instance") + "nil"));
+            Assert.IsEmpty(detail.Elements());
         }
     }
 }

@@ -177,7 +177,10 @@ namespace DorleNor
         [WebMethod]
         public CDetailJP VratDetailJP(int jpVerzeId)
         {
-            int jpZakladId = pelrorixContext.JP_Verze.Where(jpv => jpv.id_JP_Verze == jpVerzeId).First().id_JP_Zaklad;
+            JP_Verze jpVerze = pelrorixContext.JP_Verze.Where(jpv => jpv.id_JP_Verze == jpVerzeId).FirstOrDefault();
+            if (jpVerze == null)
+                return null;
+            int jpZakladId = jpVerze.id_JP_Zaklad;
 
             List<int?> seznamKvalifikaciId = pelrorixContext.Nsk_KvalifikaceVazbaJP_Zaklad.Where(vjpn => vjpn.id_JP_Zaklad == jpZakladId).Select(vjpn => (int?)vjpn.id_Nsk_Kvalifikace).ToList();
 
