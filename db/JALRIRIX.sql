@@ -1,4 +1,4 @@
--- JALRIRIX on PostgreSQL: one table per entity set of the JALRIRIX container (002_DorleNor/src/JALRIRIX.ssdl), keys included,
+-- JALRIRIX on PostgreSQL: one table per entity set of the JALRIRIX container (DorleNor/JALRIRIX.ssdl), keys included,
 -- and the code-list rows that the code names by enum (Enums.cs). verze_radku (a SQL Server rowversion) gets a default.
 DROP SCHEMA IF EXISTS dbo CASCADE;
 CREATE SCHEMA dbo;
